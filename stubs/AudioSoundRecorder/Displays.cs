@@ -46,9 +46,10 @@ namespace AudioSoundRecorder
 
         public void SetRange(IntPtr hWnd, int nMinimum, int nMaximum)
         {
-            Bar(hWnd).Minimum = nMinimum;
-            Bar(hWnd).Maximum = nMaximum;
-            Bar(hWnd).Invalidate();
+            GraphicBar bar = Bar(hWnd);
+            bar.Minimum = nMinimum;
+            bar.Maximum = nMaximum;
+            bar.Invalidate();
         }
 
         public void GetGraphicalSettings(IntPtr hWnd, ref GRAPHIC_BAR_SETTINGS settings)
@@ -58,8 +59,9 @@ namespace AudioSoundRecorder
 
         public void SetGraphicalSettings(IntPtr hWnd, GRAPHIC_BAR_SETTINGS settings)
         {
-            Bar(hWnd).Settings = settings;
-            Bar(hWnd).Invalidate();
+            GraphicBar bar = Bar(hWnd);
+            bar.Settings = settings;
+            bar.Invalidate();
         }
 
         public void Move(IntPtr hWnd, int nLeft, int nTop, int nWidth, int nHeight)
@@ -69,8 +71,9 @@ namespace AudioSoundRecorder
 
         public void SetValue(IntPtr hWnd, int nValue)
         {
-            Bar(hWnd).Value = nValue;
-            Bar(hWnd).Invalidate();
+            GraphicBar bar = Bar(hWnd);
+            bar.Value = nValue;
+            bar.Invalidate();
         }
     }
 
