@@ -104,9 +104,10 @@ namespace AudioSoundRecorder
             return Path.GetFileNameWithoutExtension(ChannelFiles(nDevice)[nChannel]);
         }
 
+        // -1 for a device with no channel: it has no default channel.
         public short GetInputDeviceChannelDefault(short nDevice)
         {
-            return 0;
+            return (short)(GetInputDeviceChannelsCount(nDevice) == 0 ? -1 : 0);
         }
 
         private string[] ChannelFiles(short nDevice)

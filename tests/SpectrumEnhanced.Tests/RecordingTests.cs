@@ -60,6 +60,24 @@ namespace SpectrumEnhanced.Tests
         }
 
         [Fact]
+        public void ADeviceWithNoChannelListsNoneAndCannotRecord()
+        {
+            string strDevices = Ui.Devices(("Zed", "Tone", s_wave));
+            Directory.CreateDirectory(Path.Combine(strDevices, "Empty"));
+            using (FormMain form = Ui.Start(strDevices))
+            {
+                Assert.Equal("Empty", Ui.Find<ComboBox>(form, "comboInputDevices").Text);
+                Assert.Empty(Ui.Find<ComboBox>(form, "comboInputChannels").Items);
+
+                string strMessage = Ui.Message(Ui.Find<Button>(form, "CommandStartRecording").PerformClick);
+                Ui.Wait(200);
+
+                Assert.StartsWith("Cannot start recording due to error ", strMessage);
+                Assert.Equal("Recording duration: 00:00.000", form.LabelSoundDuration.Text);
+            }
+        }
+
+        [Fact]
         public void RecordingAgainReplacesTheOldRecording()
         {
             using (FormMain form = Ui.Start(Ui.Devices(("Line In", "Loud", s_wave), ("Line In", "Quiet", Ui.Wave(100, 200)))))
