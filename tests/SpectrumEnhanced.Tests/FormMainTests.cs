@@ -10,7 +10,7 @@ namespace SpectrumEnhanced.Tests
         private static readonly byte[] s_wave = Ui.Wave(1000, 2000);
 
         [Fact]
-        public void StartFillsTheInputListsAndShowsTheMetersAndTimes()
+        public void StartFillsTheInputListsAndShowsTheSpectrumMetersAndTimes()
         {
             using (FormMain form = Ui.Start(Ui.Devices(("Line In", "Left", s_wave), ("Line In", "Right", s_wave), ("Microphone", "Mono", s_wave))))
             {
@@ -19,6 +19,8 @@ namespace SpectrumEnhanced.Tests
                 Assert.Equal(new[] { "Line In", "Microphone" }, devices.Items.Cast<string>());
                 Assert.Equal(new[] { "Left", "Right" }, channels.Items.Cast<string>());
                 Assert.Equal(0, channels.SelectedIndex);
+
+                Assert.True(form.PictureSpectrum.Controls[0].Visible);
 
                 var bars = Ui.Bars(form);
                 Assert.Equal(2, bars.Length);
