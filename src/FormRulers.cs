@@ -65,6 +65,7 @@ namespace SpectrumEnhanced
         private void CommandChangeFont_Click(System.Object sender, System.EventArgs e)
         {
             fontDialog1.Font = (Font)m_fontText;
+            fontDialog1.Color = LabelText.BackColor;
             fontDialog1.ShowColor = true;
             System.Windows.Forms.DialogResult result = fontDialog1.ShowDialog(this);
             if (result != System.Windows.Forms.DialogResult.OK)
@@ -90,6 +91,7 @@ namespace SpectrumEnhanced
                 return;
             }
             LabelBackground.BackColor = colorDialog1.Color;
+            LabelTicksSample.BackColor = colorDialog1.Color;
         }
 
         private void LabelTicks_Click(System.Object sender, System.EventArgs e)

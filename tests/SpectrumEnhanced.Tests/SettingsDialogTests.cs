@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using AudioSoundRecorder;
 using Xunit;
@@ -93,6 +94,13 @@ namespace SpectrumEnhanced.Tests
                     bLinear = dialog.CheckLinearScale.Checked;
                     dialog.CheckLinearScale.Checked = !bLinear;
                     dialog.LabelBackground.BackColor = Color.Navy;
+
+                    // OK in the font dialog with no change keeps the text color.
+                    Color text = dialog.LabelText.BackColor;
+                    Ui.WhenOpen(dialog.CommandChangeFont.PerformClick, f => f.GetType().Name == "DialogForm",
+                        f => f.Controls.OfType<Button>().Single(button => button.Text == "OK").PerformClick());
+                    Assert.Equal(text, dialog.LabelText.BackColor);
+                    Assert.Equal(text, dialog.LabelTicksSample.ForeColor);
                     dialog.CommandOK.PerformClick();
                 });
 

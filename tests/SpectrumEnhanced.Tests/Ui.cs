@@ -126,7 +126,8 @@ namespace SpectrumEnhanced.Tests
             return strText;
         }
 
-        private static void WhenOpen(Action open, Func<Form, bool> match, Action<Form> act)
+        // As above, for the first shown window that match picks.
+        public static void WhenOpen(Action open, Func<Form, bool> match, Action<Form> act)
         {
             Exception failure = null;
             bool bOpened = false;
