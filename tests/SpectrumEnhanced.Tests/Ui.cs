@@ -126,7 +126,7 @@ namespace SpectrumEnhanced.Tests
             return strText;
         }
 
-        // As above, for the first shown window that match picks.
+        // Runs open and acts on the first shown window that match picks; act must close it.
         public static void WhenOpen(Action open, Func<Form, bool> match, Action<Form> act)
         {
             Exception failure = null;
