@@ -24,15 +24,15 @@ namespace SpectrumEnhanced
             // font are read from it here and become the dialog's starting state.
             audioSoundRecorder1.DisplaySpectrumEnh.SettingsRulersGet(ref m_descRulersSettings, ref m_fontText);
 
-            CheckLinearScale.Checked = m_descRulersSettings.bLinearScale ? true : false;
-            CheckFreqTopVisible.Checked = m_descRulersSettings.bScaleTopVisible ? true : false;
-            CheckFreqBottomVisible.Checked = m_descRulersSettings.bScaleBottomVisible ? true : false;
-            CheckLeftScaleVisible.Checked = m_descRulersSettings.bScaleLeftVisible ? true : false;
-            CheckRightScaleVisible.Checked = m_descRulersSettings.bScaleRightVisible ? true : false;
+            CheckLinearScale.Checked = m_descRulersSettings.bLinearScale;
+            CheckFreqTopVisible.Checked = m_descRulersSettings.bScaleTopVisible;
+            CheckFreqBottomVisible.Checked = m_descRulersSettings.bScaleBottomVisible;
+            CheckLeftScaleVisible.Checked = m_descRulersSettings.bScaleLeftVisible;
+            CheckRightScaleVisible.Checked = m_descRulersSettings.bScaleRightVisible;
             LabelBackground.BackColor = m_descRulersSettings.colorBackground;
             LabelTicks.BackColor = m_descRulersSettings.colorTicks;
             LabelText.BackColor = m_descRulersSettings.colorText;
-            LabelTicksSample.Font = (Font)m_fontText;
+            LabelTicksSample.Font = m_fontText;
             // The sample previews the background and text colors; the tick color plays no part in
             // it.
             LabelTicksSample.BackColor = LabelBackground.BackColor;
@@ -41,11 +41,11 @@ namespace SpectrumEnhanced
 
         private void CommandOK_Click(System.Object sender, System.EventArgs e)
         {
-            m_descRulersSettings.bLinearScale = CheckLinearScale.Checked ? true : false;
-            m_descRulersSettings.bScaleTopVisible = CheckFreqTopVisible.Checked ? true : false;
-            m_descRulersSettings.bScaleBottomVisible = CheckFreqBottomVisible.Checked ? true : false;
-            m_descRulersSettings.bScaleLeftVisible = CheckLeftScaleVisible.Checked ? true : false;
-            m_descRulersSettings.bScaleRightVisible = CheckRightScaleVisible.Checked ? true : false;
+            m_descRulersSettings.bLinearScale = CheckLinearScale.Checked;
+            m_descRulersSettings.bScaleTopVisible = CheckFreqTopVisible.Checked;
+            m_descRulersSettings.bScaleBottomVisible = CheckFreqBottomVisible.Checked;
+            m_descRulersSettings.bScaleLeftVisible = CheckLeftScaleVisible.Checked;
+            m_descRulersSettings.bScaleRightVisible = CheckRightScaleVisible.Checked;
             // Until this point, the picked colors are kept only in the swatch labels' BackColor.
             m_descRulersSettings.colorBackground = LabelBackground.BackColor;
             m_descRulersSettings.colorTicks = LabelTicks.BackColor;
@@ -64,7 +64,7 @@ namespace SpectrumEnhanced
 
         private void CommandChangeFont_Click(System.Object sender, System.EventArgs e)
         {
-            fontDialog1.Font = (Font)m_fontText;
+            fontDialog1.Font = m_fontText;
             fontDialog1.Color = LabelText.BackColor;
             fontDialog1.ShowColor = true;
             System.Windows.Forms.DialogResult result = fontDialog1.ShowDialog(this);
@@ -75,7 +75,7 @@ namespace SpectrumEnhanced
             // The font is replaced only on OK in the font dialog; m_fontText is what OK later
             // sends to the recorder.
             m_fontText = fontDialog1.Font;
-            LabelTicksSample.Font = (Font)m_fontText;
+            LabelTicksSample.Font = m_fontText;
             // The font dialog's color also becomes the text color, so the Text swatch and the
             // sample stay in step.
             LabelTicksSample.ForeColor = fontDialog1.Color;
